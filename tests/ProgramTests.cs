@@ -18,10 +18,11 @@ public class ProgramTests
         TextWriter stdout = Console.Out;
         TextReader stdin = Console.In;
         CultureInfo culture = CultureInfo.CurrentCulture;
+        // Set before the writer is made, which keeps the culture it was made in.
+        CultureInfo.CurrentCulture = new CultureInfo("en-US");
         StringWriter output = new StringWriter();
         Console.SetOut(output);
         Console.SetIn(new StringReader(""));
-        CultureInfo.CurrentCulture = new CultureInfo("en-US");
         try
         {
             main.Invoke(null, main.GetParameters().Length == 0 ? null : new object[] { new string[0] });
