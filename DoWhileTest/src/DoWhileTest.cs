@@ -4,13 +4,13 @@ public class DoWhileTest
 {
     public static void Main (String[] args)
     {
-        int a = 1;
+        int counter = 1;
         // Post-test loop: body runs before the check, printing 1 through 10.
         do
         {
             // Prints the value before incrementing, so output starts at 1.
-            System.Console.Write ("{0}  ", a++);
-        } while (a <= 10);
+            System.Console.Write ("{0}  ", counter++);
+        } while (counter <= 10);
 		System.Console.WriteLine ();
     }
 }

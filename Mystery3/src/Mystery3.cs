@@ -1,14 +1,14 @@
 public class Mystery3 {
     public static void Main(string[] args) {
-        int a = 10;
+        int row = 10;
 
-        while (a >= 1) {
-            for (int b = 1; b <= 10; b++) {
-                // Even values of a print ">", so the top row does.
-                System.Console.Write(a % 2 == 1 ? "<" : ">");
+        while (row >= 1) {
+            for (int column = 1; column <= 10; column++) {
+                // Even values of row print ">", so the top row does.
+                System.Console.Write(row % 2 == 1 ? "<" : ">");
             }
 
-            a--;
+            row--;
             System.Console.WriteLine();
         }
     }
